@@ -88,10 +88,11 @@ timeFormat = "HH:mm";
 tdRunning = Thread.CurrentThread;
 b4pdir = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
 cPPC="true";
-// CodeBase gives a URI-style path, and GetDirectoryName leaves a "file:\" prefix that is cut here
-// (6 characters). cPPC stays "true" unless that prefix was present and the OS is not Windows CE.
-if (b4pdir.StartsWith(@"file:\")){
-b4pdir = b4pdir.Remove(0,6);
+// CodeBase gives a URI-style path, and GetDirectoryName leaves a "file:" prefix that is cut here
+// with the "\" that follows it on Windows ("file:/work/..." under Mono keeps its own "/"). cPPC
+// stays "true" unless that prefix was present and the OS is not Windows CE.
+if (b4pdir.StartsWith(@"file:")){
+b4pdir = b4pdir.Remove(0,5).TrimStart('\\');
    if (System.Environment.OSVersion.Platform != PlatformID.WinCE){
       cPPC="false";
    }

@@ -1,0 +1,71 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Dbasic;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// The program started as Main starts it, on a thread of its own whose message loop it runs;
+/// the test drives it from outside through that loop.
+/// </summary>
+sealed class Running : IDisposable{
+    public static readonly string Dir = Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath);
+    public static readonly string OptDat = Path.Combine(Dir, "opt.dat");
+    public readonly b4p P;
+    public readonly Form Form;
+    readonly Thread thread;
+
+    /// <summary>Starts the program, with opt.dat holding these lines, or without opt.dat.</summary>
+    public Running(params string[] optDat){
+        File.Delete(OptDat);
+        if (optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
+        thread = new Thread(() => new b4p(new string[0]));
+        thread.Start();
+        Form = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated));
+        P = (b4p)Ui(() => Thread.GetData(Thread.GetNamedDataSlot("b4p")));
+    }
+
+    public T Ui<T>(Func<T> read){
+        return (T)Form.Invoke(read);
+    }
+
+    public void Ui(Action act){
+        Form.Invoke(act);
+    }
+
+    public T Control<T>(string name){
+        return (T)P.htControls["__main_" + name];
+    }
+
+    /// <summary>Raises a control's own event, such as Click or Tick, inside the message loop.</summary>
+    public void Raise(string control, string onEvent, EventArgs args = null){
+        object target = P.htControls["__main_" + control];
+        Ui(() => target.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[]{args ?? EventArgs.Empty}));
+    }
+
+    public void Click(string control){
+        Raise(control, "OnClick");
+    }
+
+    public static T WaitFor<T>(Func<T> found, int seconds = 20){
+        for (DateTime end = DateTime.Now.AddSeconds(seconds); DateTime.Now < end; Thread.Sleep(50)){
+            T value = found();
+            if (value != null && !value.Equals(false)) return value;
+        }
+        throw new TimeoutException("not found in time");
+    }
+
+    public bool Ended(int seconds = 20){
+        return thread.Join(seconds * 1000);
+    }
+
+    public void Dispose(){
+        if (thread.IsAlive) Ui(() => Form.Close());
+        Assert.True(Ended());
+    }
+}
