@@ -20,10 +20,13 @@ sealed class Running : IDisposable{
     public readonly Form Form;
     readonly Thread thread;
 
-    /// <summary>Starts the program, with opt.dat holding these lines, or without opt.dat.</summary>
+    /// <summary>
+    /// Starts the program with opt.dat holding these lines, without opt.dat for none, or with the
+    /// opt.dat there is for null.
+    /// </summary>
     public Running(params string[] optDat){
-        File.Delete(OptDat);
-        if (optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
+        if (optDat != null) File.Delete(OptDat);
+        if (optDat != null && optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
         thread = new Thread(() => new b4p(new string[0]));
         thread.Start();
         Form = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated));
@@ -42,10 +45,27 @@ sealed class Running : IDisposable{
         return (T)P.htControls["__main_" + name];
     }
 
-    /// <summary>Raises a control's own event, such as Click or Tick, inside the message loop.</summary>
-    public void Raise(string control, string onEvent, EventArgs args = null){
+    /// <summary>
+    /// Raises a control's own event, such as Click or Tick, inside the message loop; without wait,
+    /// for an event that opens a modal box, it returns at once.
+    /// </summary>
+    public void Raise(string control, string onEvent, EventArgs args = null, bool wait = true){
         object target = P.htControls["__main_" + control];
-        Ui(() => target.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[]{args ?? EventArgs.Empty}));
+        Action raise = () => target.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[]{args ?? EventArgs.Empty});
+        if (wait) Form.Invoke(raise); else Form.BeginInvoke(raise);
+    }
+
+    /// <summary>The modal box the program has opened.</summary>
+    public Form Box(){
+        return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible));
+    }
+
+    public static string BoxText(Form box){
+        return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+    }
+
+    public static void Answer(Form box, DialogResult answer){
+        box.Invoke((Action)(() => box.DialogResult = answer));
     }
 
     public void Click(string control){
