@@ -14,8 +14,7 @@ using Xunit;
 /// the test drives it from outside through that loop.
 /// </summary>
 sealed class Running : IDisposable{
-    public static readonly string Dir = Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath);
-    public static readonly string OptDat = Path.Combine(Dir, "opt.dat");
+    public static readonly string OptDat = Path.Combine(Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath), "opt.dat");
     public readonly b4p P;
     public readonly Form Form;
     readonly Thread thread;
