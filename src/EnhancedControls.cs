@@ -92,6 +92,7 @@ public class CEnhancedImageButton : Control, IText, IEnhancedControl{
 
     public void AddEvents(){
         Click += delegate{ b4p.CEnhancedObject.Run(name, name + "_click"); };
+        DoubleClick += delegate{ b4p.CEnhancedObject.Run(name, name + "_click"); };
     }
 
     public void AddRunTimeEvent(string eventName, string subName){

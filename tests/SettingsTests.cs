@@ -15,10 +15,12 @@ public class SettingsTests{
 
     [Fact]
     public void ButtonsStepTheNumbersWithinTheirLimits(){
-        using (Running app = new Running("998", "2", "true")){
+        using (Running app = new Running("997", "2", "true")){
             app.Click("optbutton");
             TextBox txtmax = app.Control<TextBox>("txtmax"), txtbonmax = app.Control<TextBox>("txtbonmax");
             app.Click("btnmaxup");
+            app.Raise("btnmaxup", "OnDoubleClick");
+            Assert.Equal("999", app.Ui(() => txtmax.Text));
             app.Click("btnmaxup");
             app.Click("btnbondown");
             app.Click("btnbondown");
