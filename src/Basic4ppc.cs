@@ -1612,19 +1612,20 @@ return "";
 }
 } // ** _main_txtmax_gotfocus
 /// <summary>
-/// Reads num_max from the text as it stands when the key arrives. any[0] &gt; 31 selects printable
-/// characters; control keys such as backspace (8) fall outside the check. Once the text has 3
-/// characters, every further printable key is refused through handled, which caps typed input at
-/// three digits (999). Below that length, a non-digit printable key raises a message and is
+/// Checks the text as it stands when the key arrives; num_max is left to lostfocus. any[0] &gt; 31
+/// selects printable characters; control keys such as backspace (8) fall outside the check. Once the
+/// text has 3 characters, every further printable key is refused through handled, which caps typed
+/// input at three digits (999). Below that length, a non-digit printable key raises a message and is
 /// refused.
 /// </summary>
 private string __main_txtmax_keypress(string var__main_any){
+string var__main_text="";
 try{
-//c ** 543 main_num_max = txtmax.Text
-var__main_num_max=__main_txtmax.Text; //main_num_max
+//c ** 543 text = txtmax.Text
+var__main_text=__main_txtmax.Text; //text
 
-//c ** 545 If main_num_max.length >= 3 Then
-if (((var__main_num_max.Length)>=(3d))){
+//c ** 545 If text.length >= 3 Then
+if (((var__main_text.Length)>=(3d))){
 //c ** 546 If any> 31 Then
 if (((var__main_any[0])>(31d))){
 //c ** 547 txtmax.handled =true
@@ -1634,8 +1635,8 @@ __main_txtmax.handled= bool.Parse(@"true".ToLower(cul));
 }
 //c ** 549 Else
 } else {
-//c ** 550 If main_num_max.length >= 0 And any> 31 Then
-if ((((var__main_num_max.Length)>=(0d))) && ((var__main_any[0])>(31d))){
+//c ** 550 If text.length >= 0 And any> 31 Then
+if ((((var__main_text.Length)>=(0d))) && ((var__main_any[0])>(31d))){
 //c ** 551 If IsNumber(any).ToInteger = false Then
 if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 552 MessageBox.Show("You++can++only++insert++numbers,Attention, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1)
@@ -1802,15 +1803,16 @@ return "";
 }
 } // ** _main_txtbonmax_gotfocus
 /// <summary>
-/// Same rules as the txtmax handler, applied to bon_max and txtbonmax.
+/// Same rules as the txtmax handler, applied to txtbonmax.
 /// </summary>
 private string __main_txtbonmax_keypress(string var__main_any){
+string var__main_text="";
 try{
-//c ** 619 main_bon_max = txtbonmax.Text
-var__main_bon_max=__main_txtbonmax.Text; //main_bon_max
+//c ** 619 text = txtbonmax.Text
+var__main_text=__main_txtbonmax.Text; //text
 
-//c ** 621 If main_bon_max.length >= 3 Then
-if (((var__main_bon_max.Length)>=(3d))){
+//c ** 621 If text.length >= 3 Then
+if (((var__main_text.Length)>=(3d))){
 //c ** 622 If any> 31 Then
 if (((var__main_any[0])>(31d))){
 //c ** 623 txtbonmax.handled =true
@@ -1820,8 +1822,8 @@ __main_txtbonmax.handled= bool.Parse(@"true".ToLower(cul));
 }
 //c ** 625 Else
 } else {
-//c ** 626 If main_bon_max.length >= 0 And any> 31 Then
-if ((((var__main_bon_max.Length)>=(0d))) && ((var__main_any[0])>(31d))){
+//c ** 626 If text.length >= 0 And any> 31 Then
+if ((((var__main_text.Length)>=(0d))) && ((var__main_any[0])>(31d))){
 //c ** 627 If IsNumber(any).ToInteger = false Then
 if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 628 MessageBox.Show("You++can++only++insert++numbers,Attention, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1)

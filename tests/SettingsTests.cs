@@ -55,7 +55,16 @@ public class SettingsTests{
             Assert.Equal("You can only insert numbers", Running.BoxText(message));
             Running.Answer(message, DialogResult.OK);
             Running.WaitFor(() => letter.Handled);
+            TextBox text = app.Control<TextBox>(box);
+            app.Ui(() => { text.Text = "49"; text.Focus(); });
+            foreach (char key in "\b\b1"){
+                app.Raise(box, "OnKeyPress", new KeyPressEventArgs(key));
+                app.Ui(() => { text.Text = key == '\b' ? text.Text.Remove(text.Text.Length - 1) : text.Text + key; });
+            }
+            app.Ui(() => app.Control<CheckBox>("chkbonus").Focus());
+            app.Click("genbutton");
         }
+        Assert.Equal(new[]{"49", "49", "true"}, Saved());
     }
 
     [Theory]
