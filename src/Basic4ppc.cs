@@ -1952,6 +1952,7 @@ GC.Collect();}
 
 return "";
 }catch (Exception e1){
+if (htStreams.Contains(@"_main_c1")){((IStream)htStreams[@"_main_c1"]).Close();htStreams.Remove(@"_main_c1");}
 ShowError(e1,"_main_leggi");
 return "";
 }

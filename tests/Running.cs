@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Dbasic;
+using Dbasic.EnhancedControls;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -16,8 +17,8 @@ using Xunit;
 sealed class Running : IDisposable{
     public static readonly string OptDat = Path.Combine(Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath), "opt.dat");
     public readonly b4p P;
-    public readonly Form Form;
     readonly Thread thread;
+    Form form;
 
     /// <summary>
     /// Starts the program with opt.dat holding these lines, without opt.dat for none, or with the
@@ -28,8 +29,13 @@ sealed class Running : IDisposable{
         if (optDat != null && optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
         thread = new Thread(() => new b4p(new string[0]));
         thread.Start();
-        Form = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated));
-        P = (b4p)Ui(() => Thread.GetData(Thread.GetNamedDataSlot("b4p")));
+        Form first = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated));
+        P = (b4p)first.Invoke((Func<object>)(() => Thread.GetData(Thread.GetNamedDataSlot("b4p"))));
+    }
+
+    /// <summary>The program's form, once a box its start opened has been answered.</summary>
+    public Form Form{
+        get{ return form ?? (form = WaitFor(() => Application.OpenForms.OfType<CEnhancedForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated))); }
     }
 
     public T Ui<T>(Func<T> read){
@@ -56,7 +62,7 @@ sealed class Running : IDisposable{
 
     /// <summary>The modal box the program has opened.</summary>
     public Form Box(){
-        return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form && f.Visible));
+        return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is CEnhancedForm) && f.Visible));
     }
 
     public static string BoxText(Form box){

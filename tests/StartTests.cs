@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,5 +24,13 @@ public class StartTests{
             Assert.Equal("7", app.Ui(() => app.Control<TextBox>("txtbonmax").Text));
             Assert.True(app.Ui(() => app.Control<CheckBox>("chkbonus").Checked));
         }
+        using (Running app = new Running("", "7", "true")){
+            Form box = app.Box();
+            Assert.StartsWith("An error occurred on sub _main_leggi.", Running.BoxText(box));
+            Running.Answer(box, DialogResult.Yes);
+            app.Raise("genbutton", "OnClick", null, false);
+            Assert.Equal(1, app.Ui(() => Application.OpenForms.Cast<Form>().Count(f => f.Visible)));
+        }
+        Assert.Equal(new[]{"49", "49", "false"}, File.ReadAllLines(Running.OptDat));
     }
 }
