@@ -12,7 +12,8 @@ using Xunit;
 
 /// <summary>
 /// The program started as Main starts it, on a thread of its own whose message loop it runs;
-/// the test drives it from outside through that loop.
+/// the test drives it from outside through that loop. A form counts once InvokeRequired holds: until
+/// Mono records the thread that made its handle, Invoke runs on the caller's thread.
 /// </summary>
 sealed class Running : IDisposable{
     public static readonly string OptDat = Path.Combine(Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath), "opt.dat");
@@ -29,13 +30,13 @@ sealed class Running : IDisposable{
         if (optDat != null && optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
         thread = new Thread(() => new b4p(new string[0]));
         thread.Start();
-        Form first = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated));
+        Form first = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.InvokeRequired));
         P = (b4p)first.Invoke((Func<object>)(() => Thread.GetData(Thread.GetNamedDataSlot("b4p"))));
     }
 
     /// <summary>The program's form, once a box its start opened has been answered.</summary>
     public Form Form{
-        get{ return form ?? (form = WaitFor(() => Application.OpenForms.OfType<CEnhancedForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated))); }
+        get{ return form ?? (form = WaitFor(() => Application.OpenForms.OfType<CEnhancedForm>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.InvokeRequired))); }
     }
 
     public T Ui<T>(Func<T> read){
@@ -62,7 +63,7 @@ sealed class Running : IDisposable{
 
     /// <summary>The modal box the program has opened.</summary>
     public Form Box(){
-        return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is CEnhancedForm) && f.Visible));
+        return WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is CEnhancedForm) && f.Visible && f.InvokeRequired));
     }
 
     public static string BoxText(Form box){
