@@ -11,7 +11,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// The program started as Main starts it, on a thread of its own whose message loop it runs;
+/// The program started as Main starts it, on a background thread of its own (one a failed test
+/// leaves open does not hold the run) whose message loop it runs;
 /// the test drives it from outside through that loop. A form counts once InvokeRequired holds: until
 /// Mono records the thread that made its handle, Invoke runs on the caller's thread.
 /// </summary>
@@ -28,7 +29,7 @@ sealed class Running : IDisposable{
     public Running(params string[] optDat){
         if (optDat != null) File.Delete(OptDat);
         if (optDat != null && optDat.Length > 0) File.WriteAllLines(OptDat, optDat);
-        thread = new Thread(() => new b4p(new string[0]));
+        thread = new Thread(() => new b4p(new string[0])){IsBackground = true};
         thread.Start();
         Form first = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.IsHandleCreated && f.InvokeRequired));
         P = (b4p)first.Invoke((Func<object>)(() => Thread.GetData(Thread.GetNamedDataSlot("b4p"))));
