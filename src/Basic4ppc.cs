@@ -322,10 +322,10 @@ if ((htControls["__main_flb1"])!=null){CEnhancedObject.htShemotAzamim.Remove(htC
 __main_flb1.Resize+= new System.EventHandler(CEnhancedObject.MetapelEruim);
 
 //c ** 3 main_flb1.FullScreen(true,false)
-__main_flb1.FullScreen(bool.Parse(@"true".ToLower(cul)),bool.Parse(@"false".ToLower(cul)));
+__main_flb1.FullScreen(true,false);
 
 //c ** 4 main_flb1.MinimizeBox = true
-__main_flb1.MinimizeBox = bool.Parse(@"true".ToLower(cul));
+__main_flb1.MinimizeBox = true;
 
 //c ** 6 main_flb1.TextAlignment(label1,main_flb1.alCenter)
 
@@ -336,7 +336,7 @@ __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"label1
 __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"label2") as Control,(int)__main_flb1.alCenter);
 
 //c ** 9 main_flb1.SetFontStyle(label1,true,false,false,false)
-__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label1") as Control,bool.Parse(@"true".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)));
+__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label1") as Control,true,false,false,false);
 
 //c ** 10 label1.Text = developed
 __main_label1.Text=@"developed by";
@@ -380,12 +380,12 @@ var__main_i="1";
 for(double d__main_i=var__main_i=="" ? 0d:double.Parse(var__main_i,cul);d__main_i <= (6d); d__main_i=d__main_i+1d){
 var__main_i=d__main_i.ToString(cul);
 //c ** 29 " & FixRuntimeControlName(palla" & i & ") & ".Visible =true
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Visible= true;
 //c ** 30 Next i
 }
 
 //c ** 31 imagebutton1.Visible =true
-__main_imagebutton1.Visible= bool.Parse(@"true".ToLower(cul));
+__main_imagebutton1.Visible= true;
 
 //c ** 33 form1.show
 __main_form1.show();
@@ -414,10 +414,10 @@ __main_chkbonus.Checked= bool.Parse(var__main_bonchk.ToLower(cul));
 //c ** 61 If chkbonus.Checked = true 
 if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 62 pallabonus.Visible =true
-__main_pallabonus.Visible= bool.Parse(@"true".ToLower(cul));
+__main_pallabonus.Visible= true;
 
 //c ** 63 lblbonus.Visible =true
-__main_lblbonus.Visible= bool.Parse(@"true".ToLower(cul));
+__main_lblbonus.Visible= true;
 
 //c ** 65 End If
 }
@@ -426,21 +426,21 @@ __main_lblbonus.Visible= bool.Parse(@"true".ToLower(cul));
 __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"label4") as Control,(int)__main_flb1.alCenter);
 
 //c ** 67 main_flb1.SetFontStyle(label4,true,false,false,false)
-__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label4") as Control,bool.Parse(@"true".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)));
+__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label4") as Control,true,false,false,false);
 
 //c ** 68 main_flb1.TextAlignment(label5,main_flb1.alCenter)
 
 __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"label5") as Control,(int)__main_flb1.alCenter);
 
 //c ** 69 main_flb1.SetFontStyle(label5,true,false,false,false)
-__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label5") as Control,bool.Parse(@"true".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)));
+__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"label5") as Control,true,false,false,false);
 
 //c ** 70 main_flb1.TextAlignment(lblbonus,main_flb1.alCenter)
 
 __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"lblbonus") as Control,(int)__main_flb1.alCenter);
 
 //c ** 71 main_flb1.SetFontStyle(lblbonus,true,false,false,false)
-__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"lblbonus") as Control,bool.Parse(@"true".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)),bool.Parse(@"false".ToLower(cul)));
+__main_flb1.SetFontStyle(CEnhancedObject.GetControlStringOrRef(@"main",@"lblbonus") as Control,true,false,false,false);
 
 //c ** 72 main_hw1.initialize
 if ((htControls["__main_hw1"])!=null){CEnhancedObject.htShemotAzamim.Remove(htControls["__main_hw1"]);}
@@ -485,12 +485,12 @@ var__main_serie[(int)(var__main_i=="" ? 0d:double.Parse(var__main_i,cul))]=0;
 }
 
 //c ** 101 timer1.Enabled =true
-__main_timer1.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_timer1.Enabled= true;
 
 //c ** 102 If chkbonus.Checked = true 
 if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 103 timer2.Enabled =true
-__main_timer2.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_timer2.Enabled= true;
 
 //c ** 105 End If
 }
@@ -573,7 +573,7 @@ var__main_indice=((var__main_indice=="" ? 0d:double.Parse(var__main_indice,cul))
 //c ** 140 Else
 } else {
 //c ** 141 timer1.Enabled = false
-__main_timer1.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_timer1.Enabled= false;
 
 //c ** 142 Call selectionsort(0,5)
 __main_selectionsort(0,5);
@@ -1197,20 +1197,20 @@ var__main_i="1";
 for(double d__main_i=var__main_i=="" ? 0d:double.Parse(var__main_i,cul);d__main_i <= (6d); d__main_i=d__main_i+1d){
 var__main_i=d__main_i.ToString(cul);
 //c ** 384 " & FixRuntimeControlName(palla" & i & ") & ".Visible =true
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Visible= true;
 //c ** 385 Next i
 }
 
 //c ** 386 imagebutton1.Visible =true
-__main_imagebutton1.Visible= bool.Parse(@"true".ToLower(cul));
+__main_imagebutton1.Visible= true;
 
 //c ** 387 If chkbonus.Checked = true
 if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 388 pallabonus.Visible =true
-__main_pallabonus.Visible= bool.Parse(@"true".ToLower(cul));
+__main_pallabonus.Visible= true;
 
 //c ** 389 lblbonus.Visible =true
-__main_lblbonus.Visible= bool.Parse(@"true".ToLower(cul));
+__main_lblbonus.Visible= true;
 
 //c ** 390 End If
 }
@@ -1238,10 +1238,10 @@ __main_nascondi();
 __main_infobutton.MyBitmap=Other.GetBitmapFromString(@"gfx\info_sel.png");
 
 //c ** 397 label1.Visible =true
-__main_label1.Visible= bool.Parse(@"true".ToLower(cul));
+__main_label1.Visible= true;
 
 //c ** 398 label2.Visible =true
-__main_label2.Visible= bool.Parse(@"true".ToLower(cul));
+__main_label2.Visible= true;
 
 //c ** 399 Return ""
 return "";
@@ -1266,13 +1266,13 @@ __main_nascondi();
 __main_closebutton.MyBitmap=Other.GetBitmapFromString(@"gfx\close_sel.png");
 
 //c ** 407 eurbutton.Visible =true
-__main_eurbutton.Visible= bool.Parse(@"true".ToLower(cul));
+__main_eurbutton.Visible= true;
 
 //c ** 408 dolbutton.Visible =true
-__main_dolbutton.Visible= bool.Parse(@"true".ToLower(cul));
+__main_dolbutton.Visible= true;
 
 //c ** 409 exitbutton.Visible =true
-__main_exitbutton.Visible= bool.Parse(@"true".ToLower(cul));
+__main_exitbutton.Visible= true;
 
 //c ** 410 main_flb1.TextAlignment(label3,main_flb1.alCenter)
 
@@ -1282,7 +1282,7 @@ __main_flb1.TextAlignment(CEnhancedObject.GetControlStringOrRef(@"main",@"label3
 __main_label3.Text=@"The app gave you the right numbers? Why not share the loot?";
 
 //c ** 412 label3.Visible =true
-__main_label3.Visible= bool.Parse(@"true".ToLower(cul));
+__main_label3.Visible= true;
 
 //c ** 413 Call scrivi
 __main_scrivi();
@@ -1419,7 +1419,7 @@ switch(var__main_selectx){
 //c ** 459 Case genbutton
 case @"genbutton":
 //c ** 460 " & FixRuntimeControlName(names[ff]) & ".Visible =true
-((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= true;
 //c ** 461 Bool_Trova = true
 b__main_bool_trova = true;
 // break leaves only the switch. The do loop ends because bool_trova is now true.
@@ -1427,21 +1427,21 @@ break;
 //c ** 462 Case infobutton
 case @"infobutton":
 //c ** 463 " & FixRuntimeControlName(names[ff]) & ".Visible =true
-((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= true;
 //c ** 464 Bool_Trova = true
 b__main_bool_trova = true;
 break;
 //c ** 465 Case closebutton
 case @"closebutton":
 //c ** 466 " & FixRuntimeControlName(names[ff]) & ".Visible =true
-((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= true;
 //c ** 467 Bool_Trova = true
 b__main_bool_trova = true;
 break;
 //c ** 468 Case optbutton
 case @"optbutton":
 //c ** 469 " & FixRuntimeControlName(names[ff]) & ".Visible =true
-((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= bool.Parse(@"true".ToLower(cul));
+((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= true;
 //c ** 470 Bool_Trova = true
 b__main_bool_trova = true;
 break;
@@ -1455,7 +1455,7 @@ if (var__main_selectx==@""){
 var__main_selectx=@"0";
 }else{
 //c ** 473 " & FixRuntimeControlName(names[ff]) & ".Visible = false
-((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= bool.Parse(@"false".ToLower(cul));
+((Control)htControls["_"+Other.FixRuntimeControlName(var__main_names[(int)(var__main_ff=="" ? 0d:double.Parse(var__main_ff,cul))] ?? "","main").ToLower(cul)]).Visible= false;
 //c ** 474 Bool_Trova = true
 b__main_bool_trova = true;
 }
@@ -1540,53 +1540,53 @@ __main_nascondi();
 __main_optbutton.MyBitmap=Other.GetBitmapFromString(@"gfx\opt_sel.png");
 
 //c ** 517 txtmax.Visible =true
-__main_txtmax.Visible= bool.Parse(@"true".ToLower(cul));
+__main_txtmax.Visible= true;
 
 //c ** 518 btnmaxup.Visible =true
-__main_btnmaxup.Visible= bool.Parse(@"true".ToLower(cul));
+__main_btnmaxup.Visible= true;
 
 //c ** 519 btnmaxdown.Visible =true
-__main_btnmaxdown.Visible= bool.Parse(@"true".ToLower(cul));
+__main_btnmaxdown.Visible= true;
 
 //c ** 520 label4.Visible =true
-__main_label4.Visible= bool.Parse(@"true".ToLower(cul));
+__main_label4.Visible= true;
 
 //c ** 521 label5.Visible =true
-__main_label5.Visible= bool.Parse(@"true".ToLower(cul));
+__main_label5.Visible= true;
 
 //c ** 522 chkbonus.Visible =true
-__main_chkbonus.Visible= bool.Parse(@"true".ToLower(cul));
+__main_chkbonus.Visible= true;
 
 //c ** 523 txtbonmax.Visible =true
-__main_txtbonmax.Visible= bool.Parse(@"true".ToLower(cul));
+__main_txtbonmax.Visible= true;
 
 //c ** 524 btnbonup.Visible =true
-__main_btnbonup.Visible= bool.Parse(@"true".ToLower(cul));
+__main_btnbonup.Visible= true;
 
 //c ** 525 btnbondown.Visible =true
-__main_btnbondown.Visible= bool.Parse(@"true".ToLower(cul));
+__main_btnbondown.Visible= true;
 
 //c ** 526 If chkbonus.Checked = true Then
 if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 527 txtbonmax.Enabled =true
-__main_txtbonmax.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_txtbonmax.Enabled= true;
 
 //c ** 528 btnbonup.Enabled =true
-__main_btnbonup.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_btnbonup.Enabled= true;
 
 //c ** 529 btnbondown.Enabled =true
-__main_btnbondown.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_btnbondown.Enabled= true;
 
 //c ** 530 Else
 } else {
 //c ** 531 txtbonmax.Enabled =false
-__main_txtbonmax.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_txtbonmax.Enabled= false;
 
 //c ** 532 btnbonup.Enabled =false
-__main_btnbonup.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_btnbonup.Enabled= false;
 
 //c ** 533 btnbondown.Enabled =false
-__main_btnbondown.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_btnbondown.Enabled= false;
 
 //c ** 534 End If
 }
@@ -1602,7 +1602,7 @@ return "";
 private string __main_txtmax_gotfocus(){
 try{
 //c ** 537 inputPanel.enabled =true
-inputPanel.Enabled= bool.Parse(@"true".ToLower(cul));
+inputPanel.Enabled= true;
 
 //c ** 538 Return ""
 return "";
@@ -1629,7 +1629,7 @@ if (((var__main_text.Length)>=(3d))){
 //c ** 546 If any> 31 Then
 if (((var__main_any[0])>(31d))){
 //c ** 547 txtmax.handled =true
-__main_txtmax.handled= bool.Parse(@"true".ToLower(cul));
+__main_txtmax.handled= true;
 
 //c ** 548 End If
 }
@@ -1643,7 +1643,7 @@ if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLow
 MessageBox.Show(@"You can only insert numbers","Attention", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 
 //c ** 553 txtmax.handled =true
-__main_txtmax.handled= bool.Parse(@"true".ToLower(cul));
+__main_txtmax.handled= true;
 
 //c ** 554 txtmax.Focus
 __main_txtmax.Focus();
@@ -1712,7 +1712,7 @@ return "";
 private string __main_txtmax_lostfocus(){
 try{
 //c ** 582 inputPanel.enabled = false
-inputPanel.Enabled= bool.Parse(@"false".ToLower(cul));
+inputPanel.Enabled= false;
 
 //c ** 583 If IsNumber(txtmax.Text).ToInteger = true Then
 if ((Other.IsNumber(__main_txtmax.Text).ToLower(cul)==@"true")){
@@ -1754,13 +1754,13 @@ try{
 //c ** 600 If chkbonus.Checked = true Then
 if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
 //c ** 601 txtbonmax.Enabled =true
-__main_txtbonmax.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_txtbonmax.Enabled= true;
 
 //c ** 602 btnbonup.Enabled =true
-__main_btnbonup.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_btnbonup.Enabled= true;
 
 //c ** 603 btnbondown.Enabled =true
-__main_btnbondown.Enabled= bool.Parse(@"true".ToLower(cul));
+__main_btnbondown.Enabled= true;
 
 //c ** 604 main_bonchk = "true"
 var__main_bonchk=@"true";
@@ -1768,13 +1768,13 @@ var__main_bonchk=@"true";
 //c ** 605 Else
 } else {
 //c ** 606 txtbonmax.Enabled =false
-__main_txtbonmax.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_txtbonmax.Enabled= false;
 
 //c ** 607 btnbonup.Enabled =false
-__main_btnbonup.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_btnbonup.Enabled= false;
 
 //c ** 608 btnbondown.Enabled =false
-__main_btnbondown.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_btnbondown.Enabled= false;
 
 //c ** 609 main_bonchk = "false"
 var__main_bonchk=@"false";
@@ -1793,7 +1793,7 @@ return "";
 private string __main_txtbonmax_gotfocus(){
 try{
 //c ** 613 inputPanel.enabled =true
-inputPanel.Enabled= bool.Parse(@"true".ToLower(cul));
+inputPanel.Enabled= true;
 
 //c ** 614 Return ""
 return "";
@@ -1816,7 +1816,7 @@ if (((var__main_text.Length)>=(3d))){
 //c ** 622 If any> 31 Then
 if (((var__main_any[0])>(31d))){
 //c ** 623 txtbonmax.handled =true
-__main_txtbonmax.handled= bool.Parse(@"true".ToLower(cul));
+__main_txtbonmax.handled= true;
 
 //c ** 624 End If
 }
@@ -1830,7 +1830,7 @@ if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLow
 MessageBox.Show(@"You can only insert numbers","Attention", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 
 //c ** 629 txtbonmax.handled =true
-__main_txtbonmax.handled= bool.Parse(@"true".ToLower(cul));
+__main_txtbonmax.handled= true;
 
 //c ** 630 txtbonmax.Focus
 __main_txtbonmax.Focus();
@@ -1896,7 +1896,7 @@ return "";
 private string __main_txtbonmax_lostfocus(){
 try{
 //c ** 659 inputPanel.enabled = false
-inputPanel.Enabled= bool.Parse(@"false".ToLower(cul));
+inputPanel.Enabled= false;
 
 //c ** 660 If IsNumber(txtbonmax.Text).ToInteger = true Then
 if ((Other.IsNumber(__main_txtbonmax.Text).ToLower(cul)==@"true")){
@@ -2009,7 +2009,7 @@ __main_pallabonus.Text=rnd.Next(1,(int)((var__main_bon_max=="" ? 0d:double.Parse
 __main_pallabonus.Text=rnd.Next(1,(int)((var__main_bon_max=="" ? 0d:double.Parse(var__main_bon_max,cul))+1d)).ToString(cul);
 
 //c ** 709 timer2.Enabled = false
-__main_timer2.Enabled= bool.Parse(@"false".ToLower(cul));
+__main_timer2.Enabled= false;
 
 //c ** 711 End If
 }
