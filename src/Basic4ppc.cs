@@ -661,7 +661,7 @@ for(double d__main_j=var__main_j=="" ? 0d:double.Parse(var__main_j,cul);d__main_
 // The comparison is strict, so among equal values the first one found stays the minimum.
 var__main_j=d__main_j.ToString(cul);
 //c ** 184 If serie[j] < min Then
-if (((double)var__main_serie[(int)(var__main_j=="" ? 0d:double.Parse(var__main_j,cul))])<((double)(var__main_min))){
+if ((var__main_serie[(int)(var__main_j=="" ? 0d:double.Parse(var__main_j,cul))])<(var__main_min)){
 //c ** 185 min = serie[j]
 var__main_min=var__main_serie[(int)(var__main_j=="" ? 0d:double.Parse(var__main_j,cul))]; //min
 
@@ -745,7 +745,7 @@ var__main_i=d__main_i.ToString(cul);
 //c ** 214 " & FixRuntimeControlName(palla" & i & ") & ".Top = 65 * fixY
 ((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(65d*fixY));
 //c ** 215 " & FixRuntimeControlName(palla" & i & ") & ".Left = ((System.Windows.Forms.Screen.PrimaryScreen.bounds.Width/fixX -((" & FixRuntimeControlName(palla" & i & ") & ".width /fixX) *3 + 40 + 10 + (genbutton.width /fixX) + (lblbonus.width /fixX)))/2 + (" & FixRuntimeControlName(palla" & i & ") & ".width /fixX )*(i-1) + 20*(i-1))*fixX
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=(int)((((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*3d+40d+10d+(double)(__main_genbutton.Width/fixX )+(double)(__main_lblbonus.Width/fixX )))/2d+(double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d)+20d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d))*fixX);
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=(int)((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*3d+40d+10d+(__main_genbutton.Width/fixX )+(__main_lblbonus.Width/fixX )))/2d+(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d)+20d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d))*fixX);
 //c ** 216 Next i
 }
 
@@ -757,7 +757,7 @@ var__main_i=d__main_i.ToString(cul);
 //c ** 218 " & FixRuntimeControlName(palla" & i & ") & ".Top = 125 * fixY
 ((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(125d*fixY));
 //c ** 219 " & FixRuntimeControlName(palla" & i & ") & ".Left = ((System.Windows.Forms.Screen.PrimaryScreen.bounds.Width/fixX -((" & FixRuntimeControlName(palla" & i & ") & ".width /fixX) *3 + 40 + 10 + (genbutton.width /fixX) + (lblbonus.width /fixX)))/2 + (" & FixRuntimeControlName(palla" & i & ") & ".width /fixX )*(i-4) + 20*(i-4))*fixX
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=(int)((((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*3d+40d+10d+(double)(__main_genbutton.Width/fixX )+(double)(__main_lblbonus.Width/fixX )))/2d+(double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d)+20d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d))*fixX);
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=(int)((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*3d+40d+10d+(__main_genbutton.Width/fixX )+(__main_lblbonus.Width/fixX )))/2d+(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX )*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d)+20d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d))*fixX);
 //c ** 220 Next i
 }
 
@@ -765,133 +765,133 @@ var__main_i=d__main_i.ToString(cul);
 __main_imagebutton1.Top=((int)(164d*fixY));
 
 //c ** 223 imagebutton1.Left = ((System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX) -(imagebutton1.width /fixX) - 10 - (genbutton.width /fixX))/2*fixX
-__main_imagebutton1.Left=((int)((((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX ))-double.Parse(__main_imagebutton1.Width.ToString(cul),cul)/fixX -10d-(double)(__main_genbutton.Width/fixX ))/2d*fixX));
+__main_imagebutton1.Left=((int)((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX ))-double.Parse(__main_imagebutton1.Width.ToString(cul),cul)/fixX -10d-(__main_genbutton.Width/fixX ))/2d*fixX));
 
 //c ** 224 lblbonus.Top = palla1.Top /fixY * fixY
-__main_lblbonus.Top=((int)((double)(__main_palla1.Top/fixY )*fixY));
+__main_lblbonus.Top=((int)((__main_palla1.Top/fixY )*fixY));
 
 //c ** 225 lblbonus.Left = (palla3.Left/fixX +palla3.Width/fixX +10)*fixX
-__main_lblbonus.Left=((int)(((double)(__main_palla3.Left/fixX )+(double)(__main_palla3.Width/fixX )+10d)*fixX));
+__main_lblbonus.Left=((int)(((__main_palla3.Left/fixX )+(__main_palla3.Width/fixX )+10d)*fixX));
 
 //c ** 226 pallabonus.Left = (lblbonus.Left/fixX + (lblbonus.Width/fixX -pallabonus.Width/fixX)/2)*fixX
-__main_pallabonus.Left=((int)(((double)(__main_lblbonus.Left/fixX )+((double)(__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
+__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
 
 //c ** 227 pallabonus.Top = (lblbonus.Top/fixY + lblbonus.Height /fixY -5)*fixY
-__main_pallabonus.Top=((int)(((double)(__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
+__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
 
 //c ** 229 genbutton.Top = 50 * fixY
 __main_genbutton.Top=((int)(50d*fixY));
 
 //c ** 230 genbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -genbutton.width /fixX   ) * fixX
-__main_genbutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(double)(__main_genbutton.Width/fixX ))*fixX));
+__main_genbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_genbutton.Width/fixX ))*fixX));
 
 //c ** 231 optbutton.Top = (genbutton.Top /fixY + genbutton.height/fixY )*fixY
-__main_optbutton.Top=((int)(((double)(__main_genbutton.Top/fixY )+double.Parse(__main_genbutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_optbutton.Top=((int)(((__main_genbutton.Top/fixY )+double.Parse(__main_genbutton.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 232 optbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -optbutton.width /fixX   ) * fixX
-__main_optbutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(double)(__main_optbutton.Width/fixX ))*fixX));
+__main_optbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_optbutton.Width/fixX ))*fixX));
 
 //c ** 233 infobutton.Top = (optbutton.Top /fixY + optbutton.height/fixY )*fixY
-__main_infobutton.Top=((int)(((double)(__main_optbutton.Top/fixY )+double.Parse(__main_optbutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_infobutton.Top=((int)(((__main_optbutton.Top/fixY )+double.Parse(__main_optbutton.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 234 infobutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -infobutton.width /fixX   ) * fixX
-__main_infobutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(double)(__main_infobutton.Width/fixX ))*fixX));
+__main_infobutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_infobutton.Width/fixX ))*fixX));
 
 //c ** 235 closebutton.Top = (infobutton.Top /fixY + infobutton.height/fixY )*fixY
-__main_closebutton.Top=((int)(((double)(__main_infobutton.Top/fixY )+double.Parse(__main_infobutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_closebutton.Top=((int)(((__main_infobutton.Top/fixY )+double.Parse(__main_infobutton.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 236 closebutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -closebutton.width /fixX   ) * fixX
-__main_closebutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(double)(__main_closebutton.Width/fixX ))*fixX));
+__main_closebutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_closebutton.Width/fixX ))*fixX));
 
 //c ** 238 label1.Top = 70 * fixY
 __main_label1.Top=((int)(70d*fixY));
 
 //c ** 239 label1.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label1.width /fixX ) / 2 * fixX
-__main_label1.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label1.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label1.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label1.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 240 label2.Top = 100 * fixY
 __main_label2.Top=((int)(100d*fixY));
 
 //c ** 241 label2.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label2.width /fixX ) / 2 * fixX
-__main_label2.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label2.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label2.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label2.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 243 label3.Top = 70 * fixY
 __main_label3.Top=((int)(70d*fixY));
 
 //c ** 244 label3.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label3.width /fixX ) / 2 * fixX
-__main_label3.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label3.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label3.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label3.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 246 eurbutton.Top = 130 * fixY
 __main_eurbutton.Top=((int)(130d*fixY));
 
 //c ** 247 eurbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - (eurbutton.width /fixX * 2+ 1)) / 2 * fixX
-__main_eurbutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((double)(__main_eurbutton.Width/fixX )*2d+1d))/2d*fixX));
+__main_eurbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-((__main_eurbutton.Width/fixX )*2d+1d))/2d*fixX));
 
 //c ** 248 dolbutton.Top = 130 * fixY
 __main_dolbutton.Top=((int)(130d*fixY));
 
 //c ** 249 dolbutton.Left = (eurbutton.Left/fixX + 1 + eurbutton.width/fixX) * fixX
-__main_dolbutton.Left=((int)(((double)(__main_eurbutton.Left/fixX )+1d+(double)(__main_eurbutton.Width/fixX ))*fixX));
+__main_dolbutton.Left=((int)(((__main_eurbutton.Left/fixX )+1d+(__main_eurbutton.Width/fixX ))*fixX));
 
 //c ** 250 exitbutton.Top = 170 * fixY
 __main_exitbutton.Top=((int)(170d*fixY));
 
 //c ** 251 exitbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - exitbutton.width /fixX ) / 2 * fixX
-__main_exitbutton.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_exitbutton.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_exitbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_exitbutton.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 253 label5.Top = 70 * fixY
 __main_label5.Top=((int)(70d*fixY));
 
 //c ** 254 label5.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label5.width /fixX ) / 2 * fixX
-__main_label5.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 255 label4.Left = 5 * fixX
 __main_label4.Left=((int)(5d*fixX));
 
 //c ** 256 label4.Top = (label5.Top /fixY + label5.height/fixY )*fixY
-__main_label4.Top=((int)(((double)(__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
+__main_label4.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 258 txtmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtmax.width /fixX ) / 2 * fixX
-__main_txtmax.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 259 btnmaxup.Left = (txtmax.Left /fixX  + txtmax.width /fixX + 2) * fixX
-__main_btnmaxup.Left=((int)(((double)(__main_txtmax.Left/fixX )+double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
+__main_btnmaxup.Left=((int)(((__main_txtmax.Left/fixX )+double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
 
 //c ** 260 btnmaxdown.Left = (btnmaxup.Left /fixX   ) * fixX
-__main_btnmaxdown.Left=((int)(((double)(__main_btnmaxup.Left/fixX ))*fixX));
+__main_btnmaxdown.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 
 //c ** 261 btnmaxup.Top = (label5.Top /fixY + label5.height/fixY )*fixY
-__main_btnmaxup.Top=((int)(((double)(__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxup.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 262 btnmaxdown.Top = (btnmaxup.Top/fixY  + btnmaxup.height/fixY )*fixY
-__main_btnmaxdown.Top=((int)(((double)(__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 263 txtmax.Top = (btnmaxup.Top/fixY  + (btnmaxup.height/fixY  * 2 - txtmax.Height /fixY ) / 2) * fixY
-__main_txtmax.Top=((int)(((double)(__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
 
 //c ** 265 chkbonus.Left = 5 * fixX
 __main_chkbonus.Left=((int)(5d*fixX));
 
 //c ** 266 txtbonmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtbonmax.width /fixX ) / 2 * fixX
-__main_txtbonmax.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtbonmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 267 btnbonup.Left = (txtbonmax.Left /fixX  + txtbonmax.width /fixX + 2) * fixX
-__main_btnbonup.Left=((int)(((double)(__main_txtbonmax.Left/fixX )+double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
+__main_btnbonup.Left=((int)(((__main_txtbonmax.Left/fixX )+double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
 
 //c ** 268 btnbondown.Left = (btnbonup.Left /fixX   ) * fixX
-__main_btnbondown.Left=((int)(((double)(__main_btnbonup.Left/fixX ))*fixX));
+__main_btnbondown.Left=((int)(((__main_btnbonup.Left/fixX ))*fixX));
 
 //c ** 269 btnbonup.Top = (btnmaxdown.Top/fixY  + btnmaxdown.height/fixY +10 ) * fixY
-__main_btnbonup.Top=((int)(((double)(__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY +10d)*fixY));
+__main_btnbonup.Top=((int)(((__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY +10d)*fixY));
 
 //c ** 270 btnbondown.Top = (btnbonup.Top/fixY  + btnbonup.height/fixY )*fixY
-__main_btnbondown.Top=((int)(((double)(__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 271 txtbonmax.Top = (btnbonup.Top/fixY  + (btnbonup.height/fixY  * 2 - txtbonmax.Height /fixY ) / 2) * fixY
-__main_txtbonmax.Top=((int)(((double)(__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
 
 //c ** 272 chkbonus.Top = (txtbonmax.Top /fixY ) * fixY
-__main_chkbonus.Top=((int)(((double)(__main_txtbonmax.Top/fixY ))*fixY));
+__main_chkbonus.Top=((int)(((__main_txtbonmax.Top/fixY ))*fixY));
 
 return "";
 }catch (Exception e1){
@@ -923,7 +923,7 @@ var__main_i=d__main_i.ToString(cul);
 //c ** 280 " & FixRuntimeControlName(palla" & i & ") & ".Top = 80 * fixY
 ((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(80d*fixY));
 //c ** 281 " & FixRuntimeControlName(palla" & i & ") & ".Left = (22 +(" & FixRuntimeControlName(palla" & i & ") & ".width /fixX )*(i-1) + 30*(i-1) )*fixX
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=((int)((22d+((double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX ))*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d)+30d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d))*fixX));
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=((int)((22d+((((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX ))*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d)+30d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-1d))*fixX));
 //c ** 282 Next i
 }
 
@@ -935,7 +935,7 @@ var__main_i=d__main_i.ToString(cul);
 //c ** 284 " & FixRuntimeControlName(palla" & i & ") & ".Top = 135 * fixY
 ((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(135d*fixY));
 //c ** 285 " & FixRuntimeControlName(palla" & i & ") & ".Left = (22 +(" & FixRuntimeControlName(palla" & i & ") & ".width /fixX )*(i-4) + 30*(i-4) )*fixX
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=((int)((22d+((double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX ))*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d)+30d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d))*fixX));
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Left=((int)((22d+((((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Width/fixX ))*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d)+30d*((var__main_i=="" ? 0d:double.Parse(var__main_i,cul))-4d))*fixX));
 //c ** 286 Next i
 }
 
@@ -943,19 +943,19 @@ var__main_i=d__main_i.ToString(cul);
 __main_imagebutton1.Top=((int)(185d*fixY));
 
 //c ** 288 imagebutton1.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -(imagebutton1.width /fixX ) )/2 * fixX
-__main_imagebutton1.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-(double)(__main_imagebutton1.Width/fixX ))/2d*fixX));
+__main_imagebutton1.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-(__main_imagebutton1.Width/fixX ))/2d*fixX));
 
 //c ** 289 lblbonus.Top = (palla6.Top/fixY + palla6.Height/fixY)*fixY
-__main_lblbonus.Top=((int)(((double)(__main_palla6.Top/fixY )+double.Parse(__main_palla6.Height.ToString(cul),cul)/fixY )*fixY));
+__main_lblbonus.Top=((int)(((__main_palla6.Top/fixY )+double.Parse(__main_palla6.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 290 lblbonus.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - lblbonus.Width /fixX)*fixX
-__main_lblbonus.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_lblbonus.Width.ToString(cul),cul)/fixX )*fixX));
+__main_lblbonus.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_lblbonus.Width.ToString(cul),cul)/fixX )*fixX));
 
 //c ** 291 pallabonus.Top = (lblbonus.Top/fixY + lblbonus.Height/fixY -5)*fixY
-__main_pallabonus.Top=((int)(((double)(__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
+__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
 
 //c ** 292 pallabonus.Left = (lblbonus.Left/fixX + (lblbonus.Width/fixX -pallabonus.Width/fixX)/2)*fixX
-__main_pallabonus.Left=((int)(((double)(__main_lblbonus.Left/fixX )+((double)(__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
+__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
 
 //c ** 294 genbutton.Top = 250 * fixY
 __main_genbutton.Top=((int)(250d*fixY));
@@ -1021,55 +1021,55 @@ __main_exitbutton.Left=((int)(77d*fixX));
 __main_label5.Top=((int)(75d*fixY));
 
 //c ** 319 label5.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label5.width /fixX ) / 2 * fixX
-__main_label5.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 320 label4.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label4.width /fixX ) / 2 * fixX
-__main_label4.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label4.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label4.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label4.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 321 label4.Top = (label5.Top /fixY + label5.height /fixY + 5)*fixY
-__main_label4.Top=((int)(((double)(__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY +5d)*fixY));
+__main_label4.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY +5d)*fixY));
 
 //c ** 323 txtmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtmax.width /fixX ) / 2 * fixX
-__main_txtmax.Left=((int)(((double)(System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
 
 //c ** 324 btnmaxup.Left = (label4.Left /fixX  + label4.width /fixX - btnmaxup.width /fixX) * fixX
-__main_btnmaxup.Left=((int)(((double)(__main_label4.Left/fixX )+double.Parse(__main_label4.Width.ToString(cul),cul)/fixX -double.Parse(__main_btnmaxup.Width.ToString(cul),cul)/fixX )*fixX));
+__main_btnmaxup.Left=((int)(((__main_label4.Left/fixX )+double.Parse(__main_label4.Width.ToString(cul),cul)/fixX -double.Parse(__main_btnmaxup.Width.ToString(cul),cul)/fixX )*fixX));
 
 //c ** 325 btnmaxdown.Left = (btnmaxup.Left /fixX   ) * fixX
-__main_btnmaxdown.Left=((int)(((double)(__main_btnmaxup.Left/fixX ))*fixX));
+__main_btnmaxdown.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 
 //c ** 326 btnmaxup.Top = (label4.Top /fixY + label4.height /fixY + 2)*fixY
-__main_btnmaxup.Top=((int)(((double)(__main_label4.Top/fixY )+double.Parse(__main_label4.Height.ToString(cul),cul)/fixY +2d)*fixY));
+__main_btnmaxup.Top=((int)(((__main_label4.Top/fixY )+double.Parse(__main_label4.Height.ToString(cul),cul)/fixY +2d)*fixY));
 
 //c ** 327 btnmaxdown.Top = (btnmaxup.Top/fixY  + btnmaxup.height/fixY )*fixY
-__main_btnmaxdown.Top=((int)(((double)(__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 328 txtmax.Top = (btnmaxup.Top/fixY  + (btnmaxup.height/fixY  * 2 - txtmax.Height /fixY ) / 2) * fixY
-__main_txtmax.Top=((int)(((double)(__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
 
 //c ** 329 chkbonus.Top = (btnmaxdown.Top/fixY + btnmaxdown.height/fixY)*fixY
-__main_chkbonus.Top=((int)(((double)(__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY )*fixY));
+__main_chkbonus.Top=((int)(((__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 330 chkbonus.Left = 10 * fixX
 __main_chkbonus.Left=((int)(10d*fixX));
 
 //c ** 331 btnbonup.Top = (chkbonus.Top/fixY + chkbonus.height/fixY + -3)*fixY
-__main_btnbonup.Top=((int)(((double)(__main_chkbonus.Top/fixY )+double.Parse(__main_chkbonus.Height.ToString(cul),cul)/fixY -3d)*fixY));
+__main_btnbonup.Top=((int)(((__main_chkbonus.Top/fixY )+double.Parse(__main_chkbonus.Height.ToString(cul),cul)/fixY -3d)*fixY));
 
 //c ** 332 btnbondown.Top = (btnbonup.Top /fixY  + btnbonup.height/fixY )*fixY
-__main_btnbondown.Top=((int)(((double)(__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
 
 //c ** 333 btnbonup.Left = (btnmaxup.Left/fixX  )*fixX
-__main_btnbonup.Left=((int)(((double)(__main_btnmaxup.Left/fixX ))*fixX));
+__main_btnbonup.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 
 //c ** 334 btnbondown.Left = (btnmaxdown.Left  /fixX)*fixX
-__main_btnbondown.Left=((int)(((double)(__main_btnmaxdown.Left/fixX ))*fixX));
+__main_btnbondown.Left=((int)(((__main_btnmaxdown.Left/fixX ))*fixX));
 
 //c ** 335 txtbonmax.Top = (btnbonup.Top /fixY + ((btnbonup.height/fixY) * 2 - txtbonmax.Height /fixY )/2 + 0)*fixY
-__main_txtbonmax.Top=((int)(((double)(__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d+0d)*fixY));
+__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d+0d)*fixY));
 
 //c ** 336 txtbonmax.Left = (txtmax.Left/fixX )*fixX
-__main_txtbonmax.Left=((int)(((double)(__main_txtmax.Left/fixX ))*fixX));
+__main_txtbonmax.Left=((int)(((__main_txtmax.Left/fixX ))*fixX));
 
 //c ** 338 If (System.Windows.Forms.Screen.PrimaryScreen.bounds.Height -52*scaleY )/fixY > 320 Then
 if ((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height -52d*scaleY)/fixY)>320d)){
@@ -1098,75 +1098,75 @@ var__main_i="1";
 for(double d__main_i=var__main_i=="" ? 0d:double.Parse(var__main_i,cul);d__main_i <= (6d); d__main_i=d__main_i+1d){
 var__main_i=d__main_i.ToString(cul);
 //c ** 347 " & FixRuntimeControlName(palla" & i & ") & ".Top = (" & FixRuntimeControlName(palla" & i & ") & ".Top/fixY + 30)*fixY
-((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(((double)(((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top/fixY )+30d)*fixY));
+((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top=((int)(((((CEnhancedImageButton)htControls["_"+Other.FixRuntimeControlName(@"palla"+var__main_i+@"",@"main").ToLower(cul)]).Top/fixY )+30d)*fixY));
 //c ** 348 Next i
 }
 
 //c ** 349 imagebutton1.Top = (imagebutton1.Top/fixY  +40)*fixY
-__main_imagebutton1.Top=((int)(((double)(__main_imagebutton1.Top/fixY )+40d)*fixY));
+__main_imagebutton1.Top=((int)(((__main_imagebutton1.Top/fixY )+40d)*fixY));
 
 //c ** 350 lblbonus.Top = (lblbonus.Top/fixY +40)*fixY
-__main_lblbonus.Top=((int)(((double)(__main_lblbonus.Top/fixY )+40d)*fixY));
+__main_lblbonus.Top=((int)(((__main_lblbonus.Top/fixY )+40d)*fixY));
 
 //c ** 351 pallabonus.Top = (pallabonus.Top/fixY +40)*fixY
-__main_pallabonus.Top=((int)(((double)(__main_pallabonus.Top/fixY )+40d)*fixY));
+__main_pallabonus.Top=((int)(((__main_pallabonus.Top/fixY )+40d)*fixY));
 
 //c ** 353 genbutton.Top = (genbutton.Top /fixY +80) * fixY
-__main_genbutton.Top=((int)(((double)(__main_genbutton.Top/fixY )+80d)*fixY));
+__main_genbutton.Top=((int)(((__main_genbutton.Top/fixY )+80d)*fixY));
 
 //c ** 354 optbutton.Top = (optbutton.Top /fixY +80) * fixY
-__main_optbutton.Top=((int)(((double)(__main_optbutton.Top/fixY )+80d)*fixY));
+__main_optbutton.Top=((int)(((__main_optbutton.Top/fixY )+80d)*fixY));
 
 //c ** 355 infobutton.Top = (infobutton.Top /fixY +80) * fixY
-__main_infobutton.Top=((int)(((double)(__main_infobutton.Top/fixY )+80d)*fixY));
+__main_infobutton.Top=((int)(((__main_infobutton.Top/fixY )+80d)*fixY));
 
 //c ** 356 closebutton.Top = (closebutton.Top /fixY +80) * fixY
-__main_closebutton.Top=((int)(((double)(__main_closebutton.Top/fixY )+80d)*fixY));
+__main_closebutton.Top=((int)(((__main_closebutton.Top/fixY )+80d)*fixY));
 
 //c ** 358 label1.Top = (label1.Top /fixY +50) * fixY
-__main_label1.Top=((int)(((double)(__main_label1.Top/fixY )+50d)*fixY));
+__main_label1.Top=((int)(((__main_label1.Top/fixY )+50d)*fixY));
 
 //c ** 359 label2.Top = (label2.Top /fixY +50) * fixY
-__main_label2.Top=((int)(((double)(__main_label2.Top/fixY )+50d)*fixY));
+__main_label2.Top=((int)(((__main_label2.Top/fixY )+50d)*fixY));
 
 //c ** 361 label3.Top = (label3.Top /fixY +50) * fixY
-__main_label3.Top=((int)(((double)(__main_label3.Top/fixY )+50d)*fixY));
+__main_label3.Top=((int)(((__main_label3.Top/fixY )+50d)*fixY));
 
 //c ** 362 eurbutton.Top = (eurbutton.Top /fixY +50) * fixY
-__main_eurbutton.Top=((int)(((double)(__main_eurbutton.Top/fixY )+50d)*fixY));
+__main_eurbutton.Top=((int)(((__main_eurbutton.Top/fixY )+50d)*fixY));
 
 //c ** 363 dolbutton.Top = (dolbutton.Top /fixY +50) * fixY
-__main_dolbutton.Top=((int)(((double)(__main_dolbutton.Top/fixY )+50d)*fixY));
+__main_dolbutton.Top=((int)(((__main_dolbutton.Top/fixY )+50d)*fixY));
 
 //c ** 364 exitbutton.Top = (exitbutton.Top /fixY +50) * fixY
-__main_exitbutton.Top=((int)(((double)(__main_exitbutton.Top/fixY )+50d)*fixY));
+__main_exitbutton.Top=((int)(((__main_exitbutton.Top/fixY )+50d)*fixY));
 
 //c ** 366 label5.Top = (label5.Top /fixY +15) * fixY
-__main_label5.Top=((int)(((double)(__main_label5.Top/fixY )+15d)*fixY));
+__main_label5.Top=((int)(((__main_label5.Top/fixY )+15d)*fixY));
 
 //c ** 367 label4.Top = (label4.Top /fixY +15) * fixY
-__main_label4.Top=((int)(((double)(__main_label4.Top/fixY )+15d)*fixY));
+__main_label4.Top=((int)(((__main_label4.Top/fixY )+15d)*fixY));
 
 //c ** 368 btnmaxup.Top = (btnmaxup.Top /fixY +15) * fixY
-__main_btnmaxup.Top=((int)(((double)(__main_btnmaxup.Top/fixY )+15d)*fixY));
+__main_btnmaxup.Top=((int)(((__main_btnmaxup.Top/fixY )+15d)*fixY));
 
 //c ** 369 btnmaxdown.Top = (btnmaxdown.Top /fixY +15) * fixY
-__main_btnmaxdown.Top=((int)(((double)(__main_btnmaxdown.Top/fixY )+15d)*fixY));
+__main_btnmaxdown.Top=((int)(((__main_btnmaxdown.Top/fixY )+15d)*fixY));
 
 //c ** 370 txtmax.Top = (txtmax.Top /fixY +15) * fixY
-__main_txtmax.Top=((int)(((double)(__main_txtmax.Top/fixY )+15d)*fixY));
+__main_txtmax.Top=((int)(((__main_txtmax.Top/fixY )+15d)*fixY));
 
 //c ** 371 chkbonus.Top = (chkbonus.Top /fixY +15) * fixY
-__main_chkbonus.Top=((int)(((double)(__main_chkbonus.Top/fixY )+15d)*fixY));
+__main_chkbonus.Top=((int)(((__main_chkbonus.Top/fixY )+15d)*fixY));
 
 //c ** 372 btnbonup.Top = (btnbonup.Top /fixY +15) * fixY
-__main_btnbonup.Top=((int)(((double)(__main_btnbonup.Top/fixY )+15d)*fixY));
+__main_btnbonup.Top=((int)(((__main_btnbonup.Top/fixY )+15d)*fixY));
 
 //c ** 373 btnbondown.Top = (btnbondown.Top /fixY +15) * fixY
-__main_btnbondown.Top=((int)(((double)(__main_btnbondown.Top/fixY )+15d)*fixY));
+__main_btnbondown.Top=((int)(((__main_btnbondown.Top/fixY )+15d)*fixY));
 
 //c ** 374 txtbonmax.Top = (txtbonmax.Top /fixY +15) * fixY
-__main_txtbonmax.Top=((int)(((double)(__main_txtbonmax.Top/fixY )+15d)*fixY));
+__main_txtbonmax.Top=((int)(((__main_txtbonmax.Top/fixY )+15d)*fixY));
 
 return "";
 }catch (Exception e1){
