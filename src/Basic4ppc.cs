@@ -765,7 +765,7 @@ var__main_i=d__main_i.ToString(cul);
 __main_imagebutton1.Top=((int)(164d*fixY));
 
 //c ** 223 imagebutton1.Left = ((System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX) -(imagebutton1.width /fixX) - 10 - (genbutton.width /fixX))/2*fixX
-__main_imagebutton1.Left=((int)((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX ))-double.Parse(__main_imagebutton1.Width.ToString(cul),cul)/fixX -10d-(__main_genbutton.Width/fixX ))/2d*fixX));
+__main_imagebutton1.Left=((int)((((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX ))-__main_imagebutton1.Width/fixX -10d-(__main_genbutton.Width/fixX ))/2d*fixX));
 
 //c ** 224 lblbonus.Top = palla1.Top /fixY * fixY
 __main_lblbonus.Top=((int)((__main_palla1.Top/fixY )*fixY));
@@ -774,10 +774,10 @@ __main_lblbonus.Top=((int)((__main_palla1.Top/fixY )*fixY));
 __main_lblbonus.Left=((int)(((__main_palla3.Left/fixX )+(__main_palla3.Width/fixX )+10d)*fixX));
 
 //c ** 226 pallabonus.Left = (lblbonus.Left/fixX + (lblbonus.Width/fixX -pallabonus.Width/fixX)/2)*fixX
-__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
+__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-__main_pallabonus.Width/fixX )/2d)*fixX));
 
 //c ** 227 pallabonus.Top = (lblbonus.Top/fixY + lblbonus.Height /fixY -5)*fixY
-__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
+__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+__main_lblbonus.Height/fixY -5d)*fixY));
 
 //c ** 229 genbutton.Top = 50 * fixY
 __main_genbutton.Top=((int)(50d*fixY));
@@ -786,19 +786,19 @@ __main_genbutton.Top=((int)(50d*fixY));
 __main_genbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_genbutton.Width/fixX ))*fixX));
 
 //c ** 231 optbutton.Top = (genbutton.Top /fixY + genbutton.height/fixY )*fixY
-__main_optbutton.Top=((int)(((__main_genbutton.Top/fixY )+double.Parse(__main_genbutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_optbutton.Top=((int)(((__main_genbutton.Top/fixY )+__main_genbutton.Height/fixY )*fixY));
 
 //c ** 232 optbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -optbutton.width /fixX   ) * fixX
 __main_optbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_optbutton.Width/fixX ))*fixX));
 
 //c ** 233 infobutton.Top = (optbutton.Top /fixY + optbutton.height/fixY )*fixY
-__main_infobutton.Top=((int)(((__main_optbutton.Top/fixY )+double.Parse(__main_optbutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_infobutton.Top=((int)(((__main_optbutton.Top/fixY )+__main_optbutton.Height/fixY )*fixY));
 
 //c ** 234 infobutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -infobutton.width /fixX   ) * fixX
 __main_infobutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_infobutton.Width/fixX ))*fixX));
 
 //c ** 235 closebutton.Top = (infobutton.Top /fixY + infobutton.height/fixY )*fixY
-__main_closebutton.Top=((int)(((__main_infobutton.Top/fixY )+double.Parse(__main_infobutton.Height.ToString(cul),cul)/fixY )*fixY));
+__main_closebutton.Top=((int)(((__main_infobutton.Top/fixY )+__main_infobutton.Height/fixY )*fixY));
 
 //c ** 236 closebutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - 5 -closebutton.width /fixX   ) * fixX
 __main_closebutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-5d-(__main_closebutton.Width/fixX ))*fixX));
@@ -807,19 +807,19 @@ __main_closebutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bound
 __main_label1.Top=((int)(70d*fixY));
 
 //c ** 239 label1.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label1.width /fixX ) / 2 * fixX
-__main_label1.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label1.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label1.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label1.Width/fixX )/2d*fixX));
 
 //c ** 240 label2.Top = 100 * fixY
 __main_label2.Top=((int)(100d*fixY));
 
 //c ** 241 label2.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label2.width /fixX ) / 2 * fixX
-__main_label2.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label2.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label2.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label2.Width/fixX )/2d*fixX));
 
 //c ** 243 label3.Top = 70 * fixY
 __main_label3.Top=((int)(70d*fixY));
 
 //c ** 244 label3.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label3.width /fixX ) / 2 * fixX
-__main_label3.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label3.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label3.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label3.Width/fixX )/2d*fixX));
 
 //c ** 246 eurbutton.Top = 130 * fixY
 __main_eurbutton.Top=((int)(130d*fixY));
@@ -837,58 +837,58 @@ __main_dolbutton.Left=((int)(((__main_eurbutton.Left/fixX )+1d+(__main_eurbutton
 __main_exitbutton.Top=((int)(170d*fixY));
 
 //c ** 251 exitbutton.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - exitbutton.width /fixX ) / 2 * fixX
-__main_exitbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_exitbutton.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_exitbutton.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_exitbutton.Width/fixX )/2d*fixX));
 
 //c ** 253 label5.Top = 70 * fixY
 __main_label5.Top=((int)(70d*fixY));
 
 //c ** 254 label5.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label5.width /fixX ) / 2 * fixX
-__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label5.Width/fixX )/2d*fixX));
 
 //c ** 255 label4.Left = 5 * fixX
 __main_label4.Left=((int)(5d*fixX));
 
 //c ** 256 label4.Top = (label5.Top /fixY + label5.height/fixY )*fixY
-__main_label4.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
+__main_label4.Top=((int)(((__main_label5.Top/fixY )+__main_label5.Height/fixY )*fixY));
 
 //c ** 258 txtmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtmax.width /fixX ) / 2 * fixX
-__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_txtmax.Width/fixX )/2d*fixX));
 
 //c ** 259 btnmaxup.Left = (txtmax.Left /fixX  + txtmax.width /fixX + 2) * fixX
-__main_btnmaxup.Left=((int)(((__main_txtmax.Left/fixX )+double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
+__main_btnmaxup.Left=((int)(((__main_txtmax.Left/fixX )+__main_txtmax.Width/fixX +2d)*fixX));
 
 //c ** 260 btnmaxdown.Left = (btnmaxup.Left /fixX   ) * fixX
 __main_btnmaxdown.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 
 //c ** 261 btnmaxup.Top = (label5.Top /fixY + label5.height/fixY )*fixY
-__main_btnmaxup.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxup.Top=((int)(((__main_label5.Top/fixY )+__main_label5.Height/fixY )*fixY));
 
 //c ** 262 btnmaxdown.Top = (btnmaxup.Top/fixY  + btnmaxup.height/fixY )*fixY
-__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+__main_btnmaxup.Height/fixY )*fixY));
 
 //c ** 263 txtmax.Top = (btnmaxup.Top/fixY  + (btnmaxup.height/fixY  * 2 - txtmax.Height /fixY ) / 2) * fixY
-__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(__main_btnmaxup.Height/fixY *2d-__main_txtmax.Height/fixY )/2d)*fixY));
 
 //c ** 265 chkbonus.Left = 5 * fixX
 __main_chkbonus.Left=((int)(5d*fixX));
 
 //c ** 266 txtbonmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtbonmax.width /fixX ) / 2 * fixX
-__main_txtbonmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtbonmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_txtbonmax.Width/fixX )/2d*fixX));
 
 //c ** 267 btnbonup.Left = (txtbonmax.Left /fixX  + txtbonmax.width /fixX + 2) * fixX
-__main_btnbonup.Left=((int)(((__main_txtbonmax.Left/fixX )+double.Parse(__main_txtbonmax.Width.ToString(cul),cul)/fixX +2d)*fixX));
+__main_btnbonup.Left=((int)(((__main_txtbonmax.Left/fixX )+__main_txtbonmax.Width/fixX +2d)*fixX));
 
 //c ** 268 btnbondown.Left = (btnbonup.Left /fixX   ) * fixX
 __main_btnbondown.Left=((int)(((__main_btnbonup.Left/fixX ))*fixX));
 
 //c ** 269 btnbonup.Top = (btnmaxdown.Top/fixY  + btnmaxdown.height/fixY +10 ) * fixY
-__main_btnbonup.Top=((int)(((__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY +10d)*fixY));
+__main_btnbonup.Top=((int)(((__main_btnmaxdown.Top/fixY )+__main_btnmaxdown.Height/fixY +10d)*fixY));
 
 //c ** 270 btnbondown.Top = (btnbonup.Top/fixY  + btnbonup.height/fixY )*fixY
-__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+__main_btnbonup.Height/fixY )*fixY));
 
 //c ** 271 txtbonmax.Top = (btnbonup.Top/fixY  + (btnbonup.height/fixY  * 2 - txtbonmax.Height /fixY ) / 2) * fixY
-__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(__main_btnbonup.Height/fixY *2d-__main_txtbonmax.Height/fixY )/2d)*fixY));
 
 //c ** 272 chkbonus.Top = (txtbonmax.Top /fixY ) * fixY
 __main_chkbonus.Top=((int)(((__main_txtbonmax.Top/fixY ))*fixY));
@@ -946,16 +946,16 @@ __main_imagebutton1.Top=((int)(185d*fixY));
 __main_imagebutton1.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-(__main_imagebutton1.Width/fixX ))/2d*fixX));
 
 //c ** 289 lblbonus.Top = (palla6.Top/fixY + palla6.Height/fixY)*fixY
-__main_lblbonus.Top=((int)(((__main_palla6.Top/fixY )+double.Parse(__main_palla6.Height.ToString(cul),cul)/fixY )*fixY));
+__main_lblbonus.Top=((int)(((__main_palla6.Top/fixY )+__main_palla6.Height/fixY )*fixY));
 
 //c ** 290 lblbonus.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX - lblbonus.Width /fixX)*fixX
-__main_lblbonus.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_lblbonus.Width.ToString(cul),cul)/fixX )*fixX));
+__main_lblbonus.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_lblbonus.Width/fixX )*fixX));
 
 //c ** 291 pallabonus.Top = (lblbonus.Top/fixY + lblbonus.Height/fixY -5)*fixY
-__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+double.Parse(__main_lblbonus.Height.ToString(cul),cul)/fixY -5d)*fixY));
+__main_pallabonus.Top=((int)(((__main_lblbonus.Top/fixY )+__main_lblbonus.Height/fixY -5d)*fixY));
 
 //c ** 292 pallabonus.Left = (lblbonus.Left/fixX + (lblbonus.Width/fixX -pallabonus.Width/fixX)/2)*fixX
-__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-double.Parse(__main_pallabonus.Width.ToString(cul),cul)/fixX )/2d)*fixX));
+__main_pallabonus.Left=((int)(((__main_lblbonus.Left/fixX )+((__main_lblbonus.Width/fixX )-__main_pallabonus.Width/fixX )/2d)*fixX));
 
 //c ** 294 genbutton.Top = 250 * fixY
 __main_genbutton.Top=((int)(250d*fixY));
@@ -1021,43 +1021,43 @@ __main_exitbutton.Left=((int)(77d*fixX));
 __main_label5.Top=((int)(75d*fixY));
 
 //c ** 319 label5.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label5.width /fixX ) / 2 * fixX
-__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label5.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label5.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label5.Width/fixX )/2d*fixX));
 
 //c ** 320 label4.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -label4.width /fixX ) / 2 * fixX
-__main_label4.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_label4.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_label4.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_label4.Width/fixX )/2d*fixX));
 
 //c ** 321 label4.Top = (label5.Top /fixY + label5.height /fixY + 5)*fixY
-__main_label4.Top=((int)(((__main_label5.Top/fixY )+double.Parse(__main_label5.Height.ToString(cul),cul)/fixY +5d)*fixY));
+__main_label4.Top=((int)(((__main_label5.Top/fixY )+__main_label5.Height/fixY +5d)*fixY));
 
 //c ** 323 txtmax.Left = (System.Windows.Forms.Screen.PrimaryScreen.bounds.Width /fixX -txtmax.width /fixX ) / 2 * fixX
-__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-double.Parse(__main_txtmax.Width.ToString(cul),cul)/fixX )/2d*fixX));
+__main_txtmax.Left=((int)(((System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width/fixX )-__main_txtmax.Width/fixX )/2d*fixX));
 
 //c ** 324 btnmaxup.Left = (label4.Left /fixX  + label4.width /fixX - btnmaxup.width /fixX) * fixX
-__main_btnmaxup.Left=((int)(((__main_label4.Left/fixX )+double.Parse(__main_label4.Width.ToString(cul),cul)/fixX -double.Parse(__main_btnmaxup.Width.ToString(cul),cul)/fixX )*fixX));
+__main_btnmaxup.Left=((int)(((__main_label4.Left/fixX )+__main_label4.Width/fixX -__main_btnmaxup.Width/fixX )*fixX));
 
 //c ** 325 btnmaxdown.Left = (btnmaxup.Left /fixX   ) * fixX
 __main_btnmaxdown.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 
 //c ** 326 btnmaxup.Top = (label4.Top /fixY + label4.height /fixY + 2)*fixY
-__main_btnmaxup.Top=((int)(((__main_label4.Top/fixY )+double.Parse(__main_label4.Height.ToString(cul),cul)/fixY +2d)*fixY));
+__main_btnmaxup.Top=((int)(((__main_label4.Top/fixY )+__main_label4.Height/fixY +2d)*fixY));
 
 //c ** 327 btnmaxdown.Top = (btnmaxup.Top/fixY  + btnmaxup.height/fixY )*fixY
-__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnmaxdown.Top=((int)(((__main_btnmaxup.Top/fixY )+__main_btnmaxup.Height/fixY )*fixY));
 
 //c ** 328 txtmax.Top = (btnmaxup.Top/fixY  + (btnmaxup.height/fixY  * 2 - txtmax.Height /fixY ) / 2) * fixY
-__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(double.Parse(__main_btnmaxup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtmax.Height.ToString(cul),cul)/fixY )/2d)*fixY));
+__main_txtmax.Top=((int)(((__main_btnmaxup.Top/fixY )+(__main_btnmaxup.Height/fixY *2d-__main_txtmax.Height/fixY )/2d)*fixY));
 
 //c ** 329 chkbonus.Top = (btnmaxdown.Top/fixY + btnmaxdown.height/fixY)*fixY
-__main_chkbonus.Top=((int)(((__main_btnmaxdown.Top/fixY )+double.Parse(__main_btnmaxdown.Height.ToString(cul),cul)/fixY )*fixY));
+__main_chkbonus.Top=((int)(((__main_btnmaxdown.Top/fixY )+__main_btnmaxdown.Height/fixY )*fixY));
 
 //c ** 330 chkbonus.Left = 10 * fixX
 __main_chkbonus.Left=((int)(10d*fixX));
 
 //c ** 331 btnbonup.Top = (chkbonus.Top/fixY + chkbonus.height/fixY + -3)*fixY
-__main_btnbonup.Top=((int)(((__main_chkbonus.Top/fixY )+double.Parse(__main_chkbonus.Height.ToString(cul),cul)/fixY -3d)*fixY));
+__main_btnbonup.Top=((int)(((__main_chkbonus.Top/fixY )+__main_chkbonus.Height/fixY -3d)*fixY));
 
 //c ** 332 btnbondown.Top = (btnbonup.Top /fixY  + btnbonup.height/fixY )*fixY
-__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY )*fixY));
+__main_btnbondown.Top=((int)(((__main_btnbonup.Top/fixY )+__main_btnbonup.Height/fixY )*fixY));
 
 //c ** 333 btnbonup.Left = (btnmaxup.Left/fixX  )*fixX
 __main_btnbonup.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
@@ -1066,7 +1066,7 @@ __main_btnbonup.Left=((int)(((__main_btnmaxup.Left/fixX ))*fixX));
 __main_btnbondown.Left=((int)(((__main_btnmaxdown.Left/fixX ))*fixX));
 
 //c ** 335 txtbonmax.Top = (btnbonup.Top /fixY + ((btnbonup.height/fixY) * 2 - txtbonmax.Height /fixY )/2 + 0)*fixY
-__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(double.Parse(__main_btnbonup.Height.ToString(cul),cul)/fixY *2d-double.Parse(__main_txtbonmax.Height.ToString(cul),cul)/fixY )/2d+0d)*fixY));
+__main_txtbonmax.Top=((int)(((__main_btnbonup.Top/fixY )+(__main_btnbonup.Height/fixY *2d-__main_txtbonmax.Height/fixY )/2d+0d)*fixY));
 
 //c ** 336 txtbonmax.Left = (txtmax.Left/fixX )*fixX
 __main_txtbonmax.Left=((int)(((__main_txtmax.Left/fixX ))*fixX));
