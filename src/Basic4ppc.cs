@@ -391,7 +391,7 @@ __main_imagebutton1.Visible= true;
 __main_form1.show();
 
 //c ** 34 If FileExists(b4pdir & \opt.dat) = true Then
-if ((System.IO.File.Exists(System.IO.Path.Combine(b4pdir,@"opt.dat"))).ToString(cul).ToLower(cul)==@"true"){
+if (System.IO.File.Exists(System.IO.Path.Combine(b4pdir,@"opt.dat"))){
 //c ** 35 Call leggi
 __main_leggi();
 
@@ -412,7 +412,7 @@ __main_txtbonmax.Text=var__main_bon_max;
 __main_chkbonus.Checked= bool.Parse(var__main_bonchk.ToLower(cul));
 
 //c ** 61 If chkbonus.Checked = true 
-if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (__main_chkbonus.Checked){
 //c ** 62 pallabonus.Visible =true
 __main_pallabonus.Visible= true;
 
@@ -488,7 +488,7 @@ var__main_serie[(int)(var__main_i=="" ? 0d:double.Parse(var__main_i,cul))]=0;
 __main_timer1.Enabled= true;
 
 //c ** 102 If chkbonus.Checked = true 
-if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (__main_chkbonus.Checked){
 //c ** 103 timer2.Enabled =true
 __main_timer2.Enabled= true;
 
@@ -1205,7 +1205,7 @@ var__main_i=d__main_i.ToString(cul);
 __main_imagebutton1.Visible= true;
 
 //c ** 387 If chkbonus.Checked = true
-if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (__main_chkbonus.Checked){
 //c ** 388 pallabonus.Visible =true
 __main_pallabonus.Visible= true;
 
@@ -1567,7 +1567,7 @@ __main_btnbonup.Visible= true;
 __main_btnbondown.Visible= true;
 
 //c ** 526 If chkbonus.Checked = true Then
-if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (__main_chkbonus.Checked){
 //c ** 527 txtbonmax.Enabled =true
 __main_txtbonmax.Enabled= true;
 
@@ -1638,7 +1638,7 @@ __main_txtmax.handled= true;
 //c ** 550 If text.length >= 0 And any> 31 Then
 if ((((var__main_text.Length)>=(0d))) && ((var__main_any[0])>(31d))){
 //c ** 551 If IsNumber(any).ToInteger = false Then
-if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")){
 //c ** 552 MessageBox.Show("You++can++only++insert++numbers,Attention, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1)
 MessageBox.Show(@"You can only insert numbers","Attention", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 
@@ -1752,7 +1752,7 @@ return "";
 private string __main_chkbonus_click(){
 try{
 //c ** 600 If chkbonus.Checked = true Then
-if ((__main_chkbonus.Checked).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (__main_chkbonus.Checked){
 //c ** 601 txtbonmax.Enabled =true
 __main_txtbonmax.Enabled= true;
 
@@ -1825,7 +1825,7 @@ __main_txtbonmax.handled= true;
 //c ** 626 If text.length >= 0 And any> 31 Then
 if ((((var__main_text.Length)>=(0d))) && ((var__main_any[0])>(31d))){
 //c ** 627 If IsNumber(any).ToInteger = false Then
-if ((!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")).ToString(cul).ToLower(cul).ToLower(cul)==@"true"){
+if (!(Other.IsNumber(var__main_any).ToLower(cul)==@"true")){
 //c ** 628 MessageBox.Show("You++can++only++insert++numbers,Attention, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1)
 MessageBox.Show(@"You can only insert numbers","Attention", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
 
